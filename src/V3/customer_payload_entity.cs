@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
 
-  /// <summary>Holder for reflection information generated from customer/customer-payload-api/customer_payload_entity.proto</summary>
+  /// <summary>Holder for reflection information generated from CustomerApi/V3/payload.proto</summary>
   public static partial class PayloadReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for customer/customer-payload-api/customer_payload_entity.proto</summary>
+    /// <summary>File descriptor for CustomerApi/V3/payload.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
@@ -22,36 +22,39 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
       // array must list every imported file's descriptor, or FromGeneratedCode throws.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "CkJjdXN0b21lci9jdXN0b21lci1wYXlsb2FkLWFwaS9jdXN0b21lcl9wYXls",
-            "b2FkX2VudGl0eS5wcm90bxInbG93cGFkLnN1cGVydmlzb3IuY3VzdG9tZXJh",
-            "cGkucHJvdG9zLnYzGh9nb29nbGUvcHJvdG9idWYvdGltZXN0YW1wLnByb3Rv",
-            "ICBzaGFyZWQtcHJvdG9zL2xvd3BhZC9sb3dwYWQucHJvdG8aMmN1c3RvbWVy",
-            "L2N1c3RvbWVyLXBheWxvYWQtZW50aXR5L2N1c3RvbWVyX3BheWxvYWQucHJv",
-            "dG8iig0KDFBheWxvYWRQcm90bxIKCgJpZBgBIAEoCRIRCglpc0FjdGl2ZRgD",
-            "IAEoCBIWCg5wYXlsb2FkVHlwZUlkGAQgASgJEkMKBHBvc2UYBSABKAsyNS5s",
-            "b3dwYWQuc3VwZXJ2aXNvci5jdXN0b21lcmFwaS5wcm90b3MudjMuUG9zZVBy",
-            "b3RvEkkKB2VudGl0eRgIIAEoCzI4Lmxvd3BhZC5zdXBlcnZpc29yLmN1c3Rv",
-            "bWVyYXBpLnByb3Rvcy52My5FbnRpdHlJbnN0YW5jZVByb3RvEk4KCnByb3Bl",
-            "cnRpZXMYCSABKAsyOi5sb3dwYWQuc3VwZXJ2aXNvci5jdXN0b21lcmFwaS5w",
-            "cm90b3MudjMuRW50aXR5UHJvcGVydGllc1Byb3RvEkAKCWxpZnRlZEJ5GAog",
-            "ASgLMi0ubG93cGFkLmxvd3BhZC5wcm90b3MudjEuTG93cGFkUHJvdG9IABID",
-            "QU55EjAKC2NyZWF0ZWRUaW1lGAsgASgLMhsuZ29vZ2xlLnByb3RvYnVmLlRp",
-            "bWVzdGFtcBIwCgtjaGFuZ2VkVGltZRgMIAEoCzIbLmdvb2dsZS5wcm90b2J1",
-            "Zi5UaW1lc3RhbXBCEwoRX2xpZnRlZEJ5X0lzU2VsZWN0ZWQiogIKFENyZWF0",
-            "ZVBheWxvYWRSZXF1ZXN0Eg4KAmlkGAEgASgJUgJpZBIsChFwYXlsb2FkVHlw",
-            "ZUlkGAMgASgJUhFwYXlsb2FkVHlwZUlkEiEKCGVudGl0eUlkGAQgASgJSABS",
-            "CGVudGl0eUlkiAEBEk4KCnByb3BlcnRpZXMYBiABKAsyOi5sb3dwYWQuc3Vw",
-            "ZXJ2aXNvci5jdXN0b21lcmFwaS5wcm90b3MudjMuRW50aXR5UHJvcGVydGll",
-            "c1Byb3RvB4g1jvoDQgsKCV9lbnRpdHlJZEIjqgIgTG93cGFkLlN1cGVydmlz",
-            "b3IuQ3VzdG9tZXJBcGkuUHJvdG9zLlYzYgZwcm90bzM="));
+            "ChxDdXN0b21lckFwaS9WMy9wYXlsb2FkLnByb3RvEhFzdXBlcnZpc29yLmFw",
+            "aS52MxobQ3VzdG9tZXJBcGkvVjMvbG93cGFkLnByb3RvGiRDdXN0b21lckFw",
+            "aS9WMy9lbnRpdHlfaW5zdGFuY2UucHJvdG8aJkN1c3RvbWVyQXBpL1YzL2Vu",
+            "dGl0eV9wcm9wZXJ0aWVzLnByb3RvGhlDdXN0b21lckFwaS9WMy9wb3NlLnBy",
+            "b3RvGhZTaGFyZWQvVjEvc2VhcmNoLnByb3RvGh9nb29nbGUvcHJvdG9idWYv",
+            "dGltZXN0YW1wLnByb3RvIpIDCgxQYXlsb2FkUHJvdG8SCgoCaWQYASABKAkS",
+            "EQoJaXNfYWN0aXZlGAMgASgIEhcKD3BheWxvYWRfdHlwZV9pZBgEIAEoCRIq",
+            "CgRwb3NlGAUgASgLMhwuc3VwZXJ2aXNvci5hcGkudjMuUG9zZVByb3RvEjYK",
+            "BmVudGl0eRgIIAEoCzImLnN1cGVydmlzb3IuYXBpLnYzLkVudGl0eUluc3Rh",
+            "bmNlUHJvdG8SPAoKcHJvcGVydGllcxgJIAEoCzIoLnN1cGVydmlzb3IuYXBp",
+            "LnYzLkVudGl0eVByb3BlcnRpZXNQcm90bxI2CglsaWZ0ZWRfYnkYCiABKAsy",
+            "Hi5zdXBlcnZpc29yLmFwaS52My5Mb3dwYWRQcm90b0gAiAEBEjAKDGNyZWF0",
+            "ZWRfdGltZRgLIAEoCzIaLmdvb2dsZS5wcm90b2J1Zi5UaW1lc3RhbXASMAoM",
+            "Y2hhbmdlZF90aW1lGAwgASgLMhouZ29vZ2xlLnByb3RvYnVmLlRpbWVzdGFt",
+            "cEIMCgpfbGlmdGVkX2J5Ip8BChRDcmVhdGVQYXlsb2FkUmVxdWVzdBIKCgJp",
+            "ZBgBIAEoCRIXCg9wYXlsb2FkX3R5cGVfaWQYAyABKAkSFgoJZW50aXR5X2lk",
+            "GAQgASgJSACIAQESPAoKcHJvcGVydGllcxgGIAEoCzIoLnN1cGVydmlzb3Iu",
+            "YXBpLnYzLkVudGl0eVByb3BlcnRpZXNQcm90b0IMCgpfZW50aXR5X2lkItIB",
+            "ChJHZXRQYXlsb2Fkc1JlcXVlc3QSMwoHb3B0aW9ucxgBIAEoCzIdLnNoYXJl",
+            "ZC52MS5TZWFyY2hRdWVyeU9wdGlvbnNIAIgBARI0Cgljb25kaXRpb24YAiAB",
+            "KA4yHC5zaGFyZWQudjEuQ29uZGl0aW9uT3BlcmF0b3JIAYgBARIwCgJpZBgD",
+            "IAEoCzIfLnNoYXJlZC52MS5TdHJpbmdQcm9wZXJ0eUZpbHRlckgCiAEBQgoK",
+            "CF9vcHRpb25zQgwKCl9jb25kaXRpb25CBQoDX2lkQiyqAilGZW50YW5pYS5T",
+            "dXBlcnZpc29yLkN1c3RvbWVyQXBpLlByb3Rvcy5WM2IGcHJvdG8z"));
       // The order of the GeneratedClrTypeInfo entries must match the message order in the
       // descriptor. The property-name arrays must match the declared fields, because
       // reflection-based access such as JSON formatting binds by these names.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Fentania.Shared.Protos.FentaniaReflection.Descriptor, global::Fentania.Supervisor.CustomerApi.Protos.V3.EntityApiReflection.Descriptor, global::Fentania.Supervisor.CustomerApi.Protos.V3.EntityPropertyReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Fentania.Supervisor.CustomerApi.Protos.V3.FentaniaReflection.Descriptor, global::Fentania.Supervisor.CustomerApi.Protos.V3.EntityInstanceReflection.Descriptor, global::Fentania.Supervisor.CustomerApi.Protos.V3.EntityPropertiesReflection.Descriptor, global::Fentania.Supervisor.CustomerApi.Protos.V3.PoseReflection.Descriptor, global::Fentania.Shared.Protos.V1.SearchReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Fentania.Supervisor.CustomerApi.Protos.V3.PayloadProto), global::Fentania.Supervisor.CustomerApi.Protos.V3.PayloadProto.Parser, new[]{ "Id", "IsActive", "PayloadTypeId", "Pose", "Entity", "Properties", "LiftedBy", "CreatedTime", "ChangedTime" }, new[]{ "LiftedBy" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Fentania.Supervisor.CustomerApi.Protos.V3.CreatePayloadRequest), global::Fentania.Supervisor.CustomerApi.Protos.V3.CreatePayloadRequest.Parser, new[]{ "Id", "PayloadTypeId", "EntityId", "Properties" }, new[]{ "EntityId" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Fentania.Supervisor.CustomerApi.Protos.V3.CreatePayloadRequest), global::Fentania.Supervisor.CustomerApi.Protos.V3.CreatePayloadRequest.Parser, new[]{ "Id", "PayloadTypeId", "EntityId", "Properties" }, new[]{ "EntityId" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Fentania.Supervisor.CustomerApi.Protos.V3.GetPayloadsRequest), global::Fentania.Supervisor.CustomerApi.Protos.V3.GetPayloadsRequest.Parser, new[]{ "Options", "Condition", "Id" }, new[]{ "Options", "Condition", "Id" }, null, null, null)
           }));
     }
     #endregion
@@ -182,9 +185,9 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
 
     /// <summary>Field number for the "liftedBy" field.</summary>
     public const int LiftedByFieldNumber = 10;
-    private global::Fentania.Shared.Protos.FentaniaProto liftedBy_;
+    private global::Fentania.Supervisor.CustomerApi.Protos.V3.FentaniaProto liftedBy_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Fentania.Shared.Protos.FentaniaProto LiftedBy {
+    public global::Fentania.Supervisor.CustomerApi.Protos.V3.FentaniaProto LiftedBy {
       get { return liftedBy_; }
       set {
         liftedBy_ = value;
@@ -400,7 +403,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
       }
       if (other.liftedBy_ != null) {
         if (liftedBy_ == null) {
-          LiftedBy = new global::Fentania.Shared.Protos.FentaniaProto();
+          LiftedBy = new global::Fentania.Supervisor.CustomerApi.Protos.V3.FentaniaProto();
         }
         LiftedBy.MergeFrom(other.LiftedBy);
       }
@@ -487,7 +490,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
           }
           case 82: {
             if (liftedBy_ == null) {
-              LiftedBy = new global::Fentania.Shared.Protos.FentaniaProto();
+              LiftedBy = new global::Fentania.Supervisor.CustomerApi.Protos.V3.FentaniaProto();
             }
             input.ReadMessage(LiftedBy);
             break;
