@@ -4,7 +4,8 @@ using System;
 using Fentania.Supervisor.CustomerApi.Protos.V3;
 using Google.Protobuf;
 
-if (args.Length == 0)
+var priority = 0;
+if (args.Length == 0 || args.Length > 2 && !int.TryParse(args[2], out priority))
 {
     Console.Error.WriteLine("usage: dotnet run --project example -- TARGET_ENTITY_ID [PAYLOAD_ID [PRIORITY]]");
     return 1;
@@ -12,7 +13,7 @@ if (args.Length == 0)
 
 var request = new CreateAssignmentRequest { TargetEntityId = args[0] };
 if (args.Length > 1) request.PayloadId = args[1];
-if (args.Length > 2) request.Priority = int.Parse(args[2]);
+if (args.Length > 2) request.Priority = priority;
 
 var bytes = request.ToByteArray();
 Console.WriteLine($"{bytes.Length} bytes: {Convert.ToHexString(bytes)}");
