@@ -1,14 +1,13 @@
 using pb = global::Google.Protobuf;
-using lpsh = global::Fentania.Shared.Protos.V1;
+using shared = global::Fentania.Shared.Protos.V1;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-using Fentania.Supervisor.CustomerApi.Protos.V2;
 
 namespace Fentania.Supervisor.CustomerApi.Protos.V2 {
   /// <summary>
   /// Request for searching alerts. Every filter is optional: a null filter is never written, and
-  /// only the condition tracks explicit presence, through bit 1 of _hasBits0.
+  /// only the condition tracks explicit presence, through bit 0 of _hasBits0.
   /// </summary>
   public sealed class GetAlertsRequest : pb::IMessage<GetAlertsRequest>
       , pb::IBufferMessage
@@ -73,10 +72,10 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V2 {
 
       /// <summary>Field number for the "options" field.</summary>
       public const int OptionsFieldNumber = 1;
-      private lpsh::SearchQueryOptions options_;
+      private shared::SearchQueryOptions options_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public lpsh::SearchQueryOptions Options {
+      public shared::SearchQueryOptions Options {
         get { return options_; }
         set {
           options_ = value;
@@ -85,13 +84,13 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V2 {
 
       /// <summary>Field number for the "condition" field.</summary>
       public const int ConditionFieldNumber = 2;
-      private lpsh::ConditionOperator condition_;
+      private shared::ConditionOperator condition_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public lpsh::ConditionOperator Condition {
+      public shared::ConditionOperator Condition {
         // Until the setter runs, the getter returns the enum default even if condition_ holds a
         // stale value, because ClearCondition only resets the bit.
-        get { if ((_hasBits0 & 1) != 0) { return condition_; } else { return default(lpsh::ConditionOperator); } }
+        get { if ((_hasBits0 & 1) != 0) { return condition_; } else { return default(shared::ConditionOperator); } }
         set {
           _hasBits0 |= 1;
           condition_ = value;
@@ -114,10 +113,10 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V2 {
 
       /// <summary>Field number for the "id" field.</summary>
       public const int IdFieldNumber = 3;
-      private lpsh::LongPropertyFilter id_;
+      private shared::LongPropertyFilter id_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public lpsh::LongPropertyFilter Id {
+      public shared::LongPropertyFilter Id {
         get { return id_; }
         set {
           id_ = value;
@@ -126,10 +125,10 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V2 {
 
       /// <summary>Field number for the "type" field.</summary>
       public const int TypeFieldNumber = 4;
-      private lpsh::EnumPropertyFilter type_;
+      private shared::EnumPropertyFilter type_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public lpsh::EnumPropertyFilter Type {
+      public shared::EnumPropertyFilter Type {
         get { return type_; }
         set {
           type_ = value;
@@ -138,10 +137,10 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V2 {
 
       /// <summary>Field number for the "message" field.</summary>
       public const int MessageFieldNumber = 5;
-      private lpsh::StringPropertyFilter message_;
+      private shared::StringPropertyFilter message_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public lpsh::StringPropertyFilter Message {
+      public shared::StringPropertyFilter Message {
         get { return message_; }
         set {
           message_ = value;
@@ -150,10 +149,10 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V2 {
 
       /// <summary>Field number for the "origin" field.</summary>
       public const int OriginFieldNumber = 6;
-      private lpsh::StringPropertyFilter origin_;
+      private shared::StringPropertyFilter origin_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public lpsh::StringPropertyFilter Origin {
+      public shared::StringPropertyFilter Origin {
         get { return origin_; }
         set {
           origin_ = value;
@@ -162,46 +161,46 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V2 {
 
       /// <summary>Field number for the "subject" field.</summary>
       public const int SubjectFieldNumber = 7;
-      private lpsh::EnumPropertyFilter subject_;
+      private shared::EnumPropertyFilter subject_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public lpsh::EnumPropertyFilter Subject {
+      public shared::EnumPropertyFilter Subject {
         get { return subject_; }
         set {
           subject_ = value;
         }
       }
 
-      /// <summary>Field number for the "subjectIdentifier" field.</summary>
+      /// <summary>Field number for the "subject_identifier" field.</summary>
       public const int SubjectIdentifierFieldNumber = 8;
-      private lpsh::StringPropertyFilter subjectIdentifier_;
+      private shared::StringPropertyFilter subjectIdentifier_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public lpsh::StringPropertyFilter SubjectIdentifier {
+      public shared::StringPropertyFilter SubjectIdentifier {
         get { return subjectIdentifier_; }
         set {
           subjectIdentifier_ = value;
         }
       }
 
-      /// <summary>Field number for the "isUrgent" field.</summary>
+      /// <summary>Field number for the "is_urgent" field.</summary>
       public const int IsUrgentFieldNumber = 9;
-      private lpsh::BoolPropertyFilter isUrgent_;
+      private shared::BoolPropertyFilter isUrgent_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public lpsh::BoolPropertyFilter IsUrgent {
+      public shared::BoolPropertyFilter IsUrgent {
         get { return isUrgent_; }
         set {
           isUrgent_ = value;
         }
       }
 
-      /// <summary>Field number for the "occurredAt" field.</summary>
+      /// <summary>Field number for the "occurred_at" field.</summary>
       public const int OccurredAtFieldNumber = 10;
-      private lpsh::TimestampPropertyFilter occurredAt_;
+      private shared::TimestampPropertyFilter occurredAt_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-      public lpsh::TimestampPropertyFilter OccurredAt {
+      public shared::TimestampPropertyFilter OccurredAt {
         get { return occurredAt_; }
         set {
           occurredAt_ = value;
@@ -476,7 +475,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V2 {
             case 16: {
               // The raw number is cast without a range check, so a condition value outside the
               // known enum members is stored as is and written back unchanged.
-              Condition = (lpsh::ConditionOperator) input.ReadEnum();
+              Condition = (shared::ConditionOperator) input.ReadEnum();
               break;
             }
             case 26: {
