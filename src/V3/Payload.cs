@@ -126,7 +126,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
       }
     }
 
-    /// <summary>Field number for the "isActive" field.</summary>
+    /// <summary>Field number for the "is_active" field.</summary>
     public const int IsActiveFieldNumber = 3;
     private bool isActive_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -137,7 +137,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
       }
     }
 
-    /// <summary>Field number for the "payloadTypeId" field.</summary>
+    /// <summary>Field number for the "payload_type_id" field.</summary>
     public const int PayloadTypeIdFieldNumber = 4;
     private string payloadTypeId_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -183,7 +183,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
       }
     }
 
-    /// <summary>Field number for the "liftedBy" field.</summary>
+    /// <summary>Field number for the "lifted_by" field.</summary>
     public const int LiftedByFieldNumber = 10;
     private global::Fentania.Supervisor.CustomerApi.Protos.V3.FentaniaProto liftedBy_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -194,7 +194,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
       }
     }
 
-    /// <summary>Field number for the "createdTime" field.</summary>
+    /// <summary>Field number for the "created_time" field.</summary>
     public const int CreatedTimeFieldNumber = 11;
     private global::Google.Protobuf.WellKnownTypes.Timestamp createdTime_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -205,7 +205,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
       }
     }
 
-    /// <summary>Field number for the "changedTime" field.</summary>
+    /// <summary>Field number for the "changed_time" field.</summary>
     public const int ChangedTimeFieldNumber = 12;
     private global::Google.Protobuf.WellKnownTypes.Timestamp changedTime_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -565,7 +565,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
       }
     }
 
-    /// <summary>Field number for the "payloadTypeId" field.</summary>
+    /// <summary>Field number for the "payload_type_id" field.</summary>
     public const int PayloadTypeIdFieldNumber = 3;
     private string payloadTypeId_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -576,7 +576,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
       }
     }
 
-    /// <summary>Field number for the "entityId" field.</summary>
+    /// <summary>Field number for the "entity_id" field.</summary>
     public const int EntityIdFieldNumber = 4;
     /// <summary>
     /// Returned by the getter while entityId_ is null, so callers never see null.
@@ -595,13 +595,13 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3 {
         entityId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-    /// <summary>Gets whether the "entityId" field is set</summary>
+    /// <summary>Gets whether the "entity_id" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool HasEntityId {
       // Presence is tracked only by the null state of entityId_.
       get { return entityId_ != null; }
     }
-    /// <summary>Clears the value of the "entityId" field</summary>
+    /// <summary>Clears the value of the "entity_id" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void ClearEntityId() {
       // After clearing, the field is omitted on write and HasEntityId is false.
