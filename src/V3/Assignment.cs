@@ -269,7 +269,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3
             if (cutOffTime_ != null) hash ^= CutOffTime.GetHashCode();
             if (TargetEntityId.Length != 0) hash ^= TargetEntityId.GetHashCode();
             if (HasPayloadId) hash ^= PayloadId.GetHashCode();
-            if (ActionType != 0) hash ^= ActionType.GetHashCode();
+            if (ActionType != CreateAssignmentActionTypeProto.PayloadPlace) hash ^= ActionType.GetHashCode();
             if (properties_ != null) hash ^= Properties.GetHashCode();
             if (HasPriority) hash ^= Priority.GetHashCode();
             if (HasExpectedPayloadPlacedAfter) hash ^= ExpectedPayloadPlacedAfter.GetHashCode();
@@ -320,7 +320,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3
                 output.WriteRawTag(58);
                 output.WriteString(PayloadId);
             }
-            if (ActionType != 0)
+            if (ActionType != CreateAssignmentActionTypeProto.PayloadPlace)
             {
                 output.WriteRawTag(64);
                 output.WriteEnum((int)ActionType);
@@ -356,7 +356,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3
             if (cutOffTime_ != null) size += 1 + CodedOutputStream.ComputeMessageSize(CutOffTime);
             if (TargetEntityId.Length != 0) size += 1 + CodedOutputStream.ComputeStringSize(TargetEntityId);
             if (HasPayloadId) size += 1 + CodedOutputStream.ComputeStringSize(PayloadId);
-            if (ActionType != 0) size += 1 + CodedOutputStream.ComputeEnumSize((int)ActionType);
+            if (ActionType != CreateAssignmentActionTypeProto.PayloadPlace) size += 1 + CodedOutputStream.ComputeEnumSize((int)ActionType);
             if (properties_ != null) size += 1 + CodedOutputStream.ComputeMessageSize(Properties);
             if (HasPriority) size += 1 + CodedOutputStream.ComputeInt32Size(Priority);
             if (HasExpectedPayloadPlacedAfter) size += 1 + CodedOutputStream.ComputeInt32Size(ExpectedPayloadPlacedAfter);
@@ -384,7 +384,7 @@ namespace Fentania.Supervisor.CustomerApi.Protos.V3
                 TargetEntityId = other.TargetEntityId;
             if (other.HasPayloadId)
                 PayloadId = other.PayloadId;
-            if (other.ActionType != 0)
+            if (other.ActionType != CreateAssignmentActionTypeProto.PayloadPlace)
                 ActionType = other.ActionType;
             if (other.properties_ != null)
             {
